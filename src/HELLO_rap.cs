@@ -13,7 +13,6 @@ using raptor_io_pkg;
 using raptor_graphics_pkg;
 using turtle_graphics_pkg;
 using turtle_graphics_support_pkg;
-using ada_runtime_pkg;
 using ada.Runtime;
 using numbers;
 using weighted_integers_pkg;
