@@ -33,17 +33,17 @@ class MyType
     random_generator = new Random();
     ada_interpreter_pkg.adainit();
     
-    numbers.value Numero1 = new numbers.value();
+    numbers.value Nombre = new numbers.value();
     numbers.value Numero2 = new numbers.value();
     numbers.value Cantidad = new numbers.value();
     
-    Numero1 = numbers_pkg.make_string_value("")._deep_clone();
+    Nombre = numbers_pkg.make_string_value("")._deep_clone();
     Numero2 = numbers_pkg.make_value__2(0.0)._deep_clone();
     Cantidad = numbers_pkg.make_value__2(0.0)._deep_clone();
     
     {
       string prompt = numbers_pkg.string_of(numbers_pkg.make_string_value(" ¿CUÁL ES EL NOMBRE DEL PRODUCTO? "));
-      Numero1 = ada_runtime_pkg.prompt_dialog(prompt, false)._deep_clone();
+      Nombre = ada_runtime_pkg.prompt_dialog(prompt, false)._deep_clone();
       prompt = numbers_pkg.string_of(numbers_pkg.make_string_value(" ¿CANTIDAD QUE DESEAS DE ESTE PRODUCTO? "));
       Cantidad = ada_runtime_pkg.prompt_dialog(prompt, false)._deep_clone();
     }
@@ -54,7 +54,7 @@ class MyType
           numbers.value inc = numbers_pkg.Oadd(Numero2, numbers_pkg.make_value__2(1.0));
           Numero2 = inc._deep_clone();
         }
-        raptor.Runtime.consoleWriteln(numbers_pkg.msstring_image(Numero1));
+        raptor.Runtime.consoleWriteln(numbers_pkg.msstring_image(Nombre));
       }
     }
   }
