@@ -34,11 +34,11 @@ class MyType
     ada_interpreter_pkg.adainit();
     
     numbers.value Nombre = new numbers.value();
-    numbers.value Numero2 = new numbers.value();
+    numbers.value Contador = new numbers.value();
     numbers.value Cantidad = new numbers.value();
     
     Nombre = numbers_pkg.make_string_value("")._deep_clone();
-    Numero2 = numbers_pkg.make_value__2(0.0)._deep_clone();
+    Contador = numbers_pkg.make_value__2(0.0)._deep_clone();
     Cantidad = numbers_pkg.make_value__2(0.0)._deep_clone();
     
     {
@@ -48,11 +48,11 @@ class MyType
       Cantidad = ada_runtime_pkg.prompt_dialog(prompt, false)._deep_clone();
     }
     {
-      while (!numbers_pkg.Oeq(Numero2, Cantidad))
+      while (!numbers_pkg.Oeq(Contador, Cantidad))
       {
         {
-          numbers.value inc = numbers_pkg.Oadd(Numero2, numbers_pkg.make_value__2(1.0));
-          Numero2 = inc._deep_clone();
+          numbers.value inc = numbers_pkg.Oadd(Contador, numbers_pkg.make_value__2(1.0));
+          Contador = inc._deep_clone();
         }
         raptor.Runtime.consoleWriteln(numbers_pkg.msstring_image(Nombre));
       }
