@@ -51,8 +51,7 @@ class MyType
       while (!numbers_pkg.Oeq(Contador, Cantidad))
       {
         {
-          numbers.value inc = numbers_pkg.Oadd(Contador, numbers_pkg.make_value__2(1.0));
-          Contador = inc._deep_clone();
+          Contador = numbers_pkg.Oadd(Contador, numbers_pkg.make_value__2(1.0))._deep_clone();
         }
         raptor.Runtime.consoleWriteln(numbers_pkg.msstring_image(Nombre));
       }
